@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class MouseDragRotator : MonoBehaviour
 {
+    public float speed = 1, friction = 1, lerpSpeed = 1, xDeg, yDeg;
+    Quaternion fromRotation, toRotation;
     public void Update() {
         // Calling with zero while released keeps the easing toward the last target running after
         // the drag ends.
