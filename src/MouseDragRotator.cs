@@ -8,7 +8,7 @@ public partial class MouseDragRotator : MonoBehaviour
     public void Update() {
         // Calling with zero while released keeps the easing toward the last target running after
         // the drag ends.
-        if (Input.GetMouseButton(0)) RotateTransform(Input.GetAxis("Mouse X"), Input.GetAxis("Mouse Y")); else RotateTransform((float)0, (float)0);
+        if (Input.GetMouseButton(0)) RotateTransform(Input.GetAxis("Mouse X"), Input.GetAxis("Mouse Y")); else RotateTransform(0, 0);
     }
     public virtual void RotateTransform(float xNum, float yNum) {
         xDeg -= xNum * speed * friction;
